@@ -91,9 +91,9 @@ namespace LaddersAndRopes
         }
         else
         {
-            // On even rows a move only happens when X plus the roll is over 9. The roll is then
-            // subtracted, and reaching column 0 or below climbs a row.
-            if (dtemp > 9)
+            // A roll that fits moves X left, and reaching column 0 climbs a row; a roll that
+            // would pass column 0 does not move X; instead the player climbs one row.
+            if (position.X - diePoints >= 0)
             {
                 position.X -= diePoints;
                 if (position.X <= 0)
@@ -101,6 +101,8 @@ namespace LaddersAndRopes
                     position.Y -= 1;
                 }
             }
+            else
+                position.Y -= 1;
         }
     }
 
@@ -125,6 +127,9 @@ namespace LaddersAndRopes
         System.Windows.Forms.Panel panel1
         )
     {
+        SetPosition(tr);
+        // Each square is 40 pixels; the token stands 10 pixels into it.
+        pictureBox2.Location = new Point(panel1.Left + position.X * 40 + 10, panel1.Top + position.Y * 40 + 10);
     }
 
     public override string ToString()

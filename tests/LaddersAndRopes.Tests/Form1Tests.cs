@@ -24,5 +24,19 @@ namespace LaddersAndRopes.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ThrowShowsTheFaceAndMovesTheToken()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                Control pictureBox2 = form.Controls["pictureBox2"];
+                Point start = pictureBox2.Location;
+                ((Button)form.Controls["button1"]).PerformClick();
+                Assert.InRange(int.Parse(form.Controls["label1"].Text), 1, 6);
+                Assert.NotEqual(start, pictureBox2.Location);
+            }
+        }
     }
 }
