@@ -24,7 +24,28 @@ namespace LaddersAndRopes
         {
             int tr = die.ThrowDie();
             label1.Text = die.ToString();
+            MovePlayer(tr);
+        }
+
+        // One throw's move: the player moves by the throw, a ladder or a rope at its foot takes it
+        // to its target, and passing square 100 ends the game.
+        internal void MovePlayer(int tr)
+        {
             player.PlayerPosition(tr, pictureBox2, panel1);
+            Point position = player.GetPosition();
+            // Board rows count up from the bottom and the player's rows down from the top.
+            Point jump = board.GetCellValue(new Point(9 - position.Y, position.X));
+            if (!jump.IsEmpty)
+            {
+                player.SetPositionX(jump.Y - position.X);
+                player.SetPositionY(9 - jump.X - position.Y);
+                pictureBox2.Location = new Point(panel1.Left + jump.Y * 40 + 10, panel1.Top + (9 - jump.X) * 40 + 10);
+            }
+            if (position.Y < 0)
+            {
+                label1.Text += ", end";
+                button1.Enabled = false;
+            }
         }
     }
 }
