@@ -77,6 +77,9 @@ class Board
                 LocX = 0; 
                 LocY = LocY - delta; 
             } 
+            RPen.Dispose();
+            blueBrush.Dispose(); redBrush.Dispose(); blackBrush.Dispose();
+            nf.Dispose(); bf.Dispose();
         } 
         public int RectangleNum(int rowNum, int colNum) 
         { 

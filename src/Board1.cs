@@ -83,6 +83,9 @@ namespace LaddersAndRopes
                 delta = 0;
                 deltay -= this.delta;
             }
+            pen.Dispose(); share.Dispose();
+            brush1.Dispose(); RedBrush.Dispose(); blackBrush.Dispose(); whiteBrush.Dispose();
+            thisFont.Dispose(); thisFonst.Dispose();
         }
 
         public int GetSize()

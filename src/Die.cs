@@ -5,7 +5,7 @@ namespace LaddersAndRopes {
   public class Die {
     private int top;
     /// <summary>
-    /// Each throw builds a new Random, so two throws made close together can repeat the same face.
+    /// One Random serves every throw, so throws made close together still differ.
     /// </summary>
     private Random rnd = new Random();
 
@@ -19,9 +19,8 @@ namespace LaddersAndRopes {
     }
 
     public int ThrowDie() {
-      Random rc = new Random();
       // Next(1, 7) gives 1 to 6.
-      top = rc.Next(1, 7);
+      top = rnd.Next(1, 7);
 
       return top;
     }

@@ -101,6 +101,9 @@ namespace LaddersAndRopes
                 delta = 0;
                 deltay += 40;
             }
+            pen.Dispose(); share.Dispose();
+            brush1.Dispose(); brush2.Dispose();
+            thisFont.Dispose();
         }
 
         public void SetPosition(System.Drawing.Point p)

@@ -45,7 +45,7 @@ namespace LaddersAndRopes
 
             SolidBrush brush = new SolidBrush(Color.Red);
 
-            for (int i = 0; i < 3; i += 3)
+            for (int i = 0; i < 15; i += 3)
             {
                 g.FillEllipse(brush, pArray[i].X, pArray[i].Y, 15, 15);
                 // Undone below so the stored point stays the dot's corner; without it each repaint
@@ -62,6 +62,8 @@ namespace LaddersAndRopes
                 pArray[i].Y = pArray[i].Y - 5;
                 pArray[i].X = pArray[i].X - 5;
             }
+            p1.Dispose(); p2.Dispose();
+            brush.Dispose();
 
         }
     }

@@ -40,9 +40,10 @@ namespace LaddersAndRopes
       this.name = name;
       this.color = color;
       points = 0;
-      // This constructor sets place to 0 and leaves position at (0,0), while the default
-      // constructor uses place 1 and row 9.
+      // This constructor sets place to 0, while the default constructor uses place 1; both
+      // start at column 0, row 9.
       place = 0;
+      position = new Point(0,9);
 
     }
     public string GetName()
@@ -83,26 +84,25 @@ namespace LaddersAndRopes
         // On odd rows the player moves right, and on even rows the player moves left.
         if ((position.Y % 2) == 1)
         {
-            // A roll that would pass column 9 does not move X; instead the player climbs one row.
+            // A roll that would pass column 9 climbs one row and moves back left by the steps left.
             if (dtemp <= 9)
                 position.X += diePoints;
             else
+            {
                 position.Y -= 1;
+                position.X = 19 - dtemp;
+            }
         }
         else
         {
-            // A roll that fits moves X left, and reaching column 0 climbs a row; a roll that
-            // would pass column 0 does not move X; instead the player climbs one row.
-            if (position.X - diePoints >= 0)
+            // The roll moves X left, and a roll that passes column 0 climbs one row and moves
+            // right by the steps left.
+            position.X -= diePoints;
+            if (position.X < 0)
             {
-                position.X -= diePoints;
-                if (position.X <= 0)
-                {
-                    position.Y -= 1;
-                }
-            }
-            else
                 position.Y -= 1;
+                position.X = -position.X - 1;
+            }
         }
     }
 

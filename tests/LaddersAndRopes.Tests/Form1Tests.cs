@@ -65,25 +65,25 @@ namespace LaddersAndRopes.Tests
         [Fact]
         public void RopeSlides()
         {
-            // The last throw lands on square 36 (column 4, row 6), whose rope slides to 16.
-            using (Form1 form = Play(5, 4, 1, 5, 4, 6, 3, 1, 5))
+            // 6, 12, 18, 24, 30 and 36 (column 4, row 6), whose rope slides to 16.
+            using (Form1 form = Play(5, 6, 6, 6, 6, 6))
                 Assert.Equal(Square(form, 4, 8), form.Controls["pictureBox2"].Location);
         }
 
         [Fact]
         public void PassingSquare100EndsTheGame()
         {
-            // 7 climbs to 56, 61, 63 climbs to 98, and a 3 passes square 100.
-            using (Form1 form = Play(6, 4, 2, 3))
+            // 7 climbs to 56, 60, 63 climbs to 98, and a 3 passes square 100.
+            using (Form1 form = Play(6, 4, 3, 3))
             {
                 Control pictureBox2 = form.Controls["pictureBox2"];
                 Control label1 = form.Controls["label1"];
-                Assert.Equal(Square(form, 2, -1), pictureBox2.Location);
+                Assert.Equal(Square(form, 0, -1), pictureBox2.Location);
                 Assert.True(form.ClientRectangle.Contains(pictureBox2.Bounds));
                 Assert.EndsWith("end", label1.Text);
                 ((Button)form.Controls["button1"]).PerformClick();
                 Assert.Equal(", end", label1.Text);
-                Assert.Equal(Square(form, 2, -1), pictureBox2.Location);
+                Assert.Equal(Square(form, 0, -1), pictureBox2.Location);
             }
         }
     }

@@ -8,15 +8,15 @@ namespace LaddersAndRopes.Tests
         [Fact]
         public void SetPositionSnakesUpTheRows()
         {
-            var player = new Player();
-            // Odd rows move right, reaching column 9 stays on the row and passing it climbs with X
-            // unchanged; even rows move left, reaching column 0 climbs and passing it climbs with X
-            // unchanged.
-            int[] throws = { 6, 3, 4, 4, 3, 2, 6, 5, 4, 3 };
+            // A named player starts on square 1 too.
+            var player = new Player("Ann", "red");
+            // Odd rows move right and even rows left; reaching the last column stays on the row,
+            // and passing it climbs a row and goes on back the other way.
+            int[] throws = { 6, 3, 4, 6, 3, 5, 4 };
             Point[] expected =
             {
-                new Point(6, 9), new Point(9, 9), new Point(9, 8), new Point(5, 8), new Point(2, 8),
-                new Point(0, 7), new Point(6, 7), new Point(6, 6), new Point(2, 6), new Point(2, 5)
+                new Point(6, 9), new Point(9, 9), new Point(6, 8), new Point(0, 8), new Point(2, 7),
+                new Point(7, 7), new Point(8, 6)
             };
             for (int i = 0; i < throws.Length; i++)
             {
