@@ -39,7 +39,8 @@ namespace LaddersAndRopes
             {
                 player.SetPositionX(jump.Y - position.X);
                 player.SetPositionY(9 - jump.X - position.Y);
-                pictureBox2.Location = new Point(panel1.Left + jump.Y * 40 + 10, panel1.Top + (9 - jump.X) * 40 + 10);
+                // A throw of 0 only places the token on the player's new square.
+                player.PlayerPosition(0, pictureBox2, panel1);
             }
             if (position.Y < 0)
             {
