@@ -37,7 +37,7 @@ class Board
             intArray[6, 2] = -30;
             intArray[7, 6] = -42;
         }
-        public void DrawBord (Graphics g) 
+        public void DrawBoard (Graphics g) 
         { 
             int LocX = 0;
             int LocY = 360;

@@ -13,7 +13,7 @@ namespace LaddersAndRopes
         /// </summary>
         private Point[,] p;
         /// <summary>
-        /// Records the pixel origin of every drawn cell, filled in during DrawBord.
+        /// Records the pixel origin of every drawn cell, filled in during DrawBoard.
         /// </summary>
         private Point[,] tp;
         private Point ep = new Point();
@@ -39,7 +39,7 @@ namespace LaddersAndRopes
             p[7, 6].Y = 8;
         }
 
-        public void DrawBord(System.Drawing.Graphics g) //draws the board for the user
+        public void DrawBoard(System.Drawing.Graphics g) //draws the board for the user
         {
             int delta = 0;
             // Row 0 is drawn at y=360 and each later row is 40 pixels higher, so row 0 sits at the

@@ -17,7 +17,7 @@ namespace LaddersAndRopes
 
         private void panel1_Paint(object sender, PaintEventArgs e)
         {
-            board.DrawBord(e.Graphics);
+            board.DrawBoard(e.Graphics);
         }
 
         private void button1_Click(object sender, EventArgs e)

@@ -55,7 +55,7 @@ namespace LaddersAndRopes
           {
               for (int j = 0; j < D2Board.GetLength(1); j++)
               {
-                  // Each cell stores its own column and row index, which DrawBord then offsets by
+                  // Each cell stores its own column and row index, which DrawBoard then offsets by
                   // 40 pixels per step.
                   p.X = i;
                   p.Y = j;
@@ -75,7 +75,7 @@ namespace LaddersAndRopes
             return size;
         }
 
-        public void DrawBord(System.Drawing.Graphics g) //uses the Graphics class to draw the board 
+        public void DrawBoard(System.Drawing.Graphics g) //uses the Graphics class to draw the board 
         {
             int delta = 0;
             int deltay = 0;
