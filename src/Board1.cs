@@ -49,16 +49,16 @@ namespace LaddersAndRopes
             int y = 0;
             Point temp = new Point();
             System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Color.Green);
-            System.Drawing.Pen share = new System.Drawing.Pen(System.Drawing.Color.Snow);
-            System.Drawing.SolidBrush brush1 = new System.Drawing.SolidBrush(System.Drawing.Color.Blue);
+            System.Drawing.Pen whitePen = new System.Drawing.Pen(System.Drawing.Color.Snow);
+            System.Drawing.SolidBrush blueBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Blue);
             System.Drawing.SolidBrush RedBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Red);
             System.Drawing.SolidBrush blackBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
             System.Drawing.SolidBrush whiteBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Snow);
             System.Drawing.Font thisFont = new System.Drawing.Font("Comic Sans MS", 8);
-            System.Drawing.Font thisFonst = new System.Drawing.Font("Comic Sans MS", 12);
+            System.Drawing.Font bigFont = new System.Drawing.Font("Comic Sans MS", 12);
 
-            g.DrawString("end", thisFonst, blackBrush, 5, 5);
-            g.DrawString("start", thisFonst, blackBrush, 1, 365);
+            g.DrawString("end", bigFont, blackBrush, 5, 5);
+            g.DrawString("start", bigFont, blackBrush, 1, 365);
 
             for (int i = 0; i < p.GetLength(0); i++)
             {
@@ -77,15 +77,15 @@ namespace LaddersAndRopes
                     g.DrawString(tp[i, j].X.ToString() + "," + tp[i, j].Y.ToString(), thisFont, blackBrush, delta, deltay);
                     // The blue dot is offset from the target cell in the same way as the line end,
                     // at its top-left corner minus 15.
-                    g.FillEllipse(brush1, (y) * 40 + 15, 360 - (x * 40 - 15), 10, 10);
+                    g.FillEllipse(blueBrush, (y) * 40 + 15, 360 - (x * 40 - 15), 10, 10);
                     delta += this.delta;
                 }
                 delta = 0;
                 deltay -= this.delta;
             }
-            pen.Dispose(); share.Dispose();
-            brush1.Dispose(); RedBrush.Dispose(); blackBrush.Dispose(); whiteBrush.Dispose();
-            thisFont.Dispose(); thisFonst.Dispose();
+            pen.Dispose(); whitePen.Dispose();
+            blueBrush.Dispose(); RedBrush.Dispose(); blackBrush.Dispose(); whiteBrush.Dispose();
+            thisFont.Dispose(); bigFont.Dispose();
         }
 
         public int GetSize()

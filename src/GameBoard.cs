@@ -80,12 +80,12 @@ namespace LaddersAndRopes
             int delta = 0;
             int deltay = 0;
             System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Color.Green);
-            System.Drawing.Pen share = new System.Drawing.Pen(System.Drawing.Color.Snow);
-            System.Drawing.SolidBrush brush1 = new System.Drawing.SolidBrush(System.Drawing.Color.Blue);
-            System.Drawing.SolidBrush brush2 = new System.Drawing.SolidBrush(System.Drawing.Color.Green);
+            System.Drawing.Pen whitePen = new System.Drawing.Pen(System.Drawing.Color.Snow);
+            System.Drawing.SolidBrush blueBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Blue);
+            System.Drawing.SolidBrush greenBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Green);
             System.Drawing.Font thisFont = new System.Drawing.Font("Comic Sans MS", 8);
 
-            g.DrawRectangle(share, 0, 0, 405, 405);
+            g.DrawRectangle(whitePen, 0, 0, 405, 405);
 
             for (int i = 0; i < 10; i++)
             {
@@ -94,15 +94,15 @@ namespace LaddersAndRopes
                     // Subtracting i and j pulls each cell back one pixel per step, so neighbouring
                     // 40-pixel squares overlap their borders.
                     g.DrawRectangle(pen, D2Board[i, j].X + delta - i, D2Board[i, j].Y + deltay - j, 40, 40);
-                    g.DrawString(i.ToString() + ",", thisFont, brush1, D2Board[i, j].X + delta - i, D2Board[i, j].Y + deltay - j);
-                    g.DrawString(j.ToString(), thisFont, brush1, D2Board[i, j].X + delta - i + 10, D2Board[i, j].Y + deltay - j);
+                    g.DrawString(i.ToString() + ",", thisFont, blueBrush, D2Board[i, j].X + delta - i, D2Board[i, j].Y + deltay - j);
+                    g.DrawString(j.ToString(), thisFont, blueBrush, D2Board[i, j].X + delta - i + 10, D2Board[i, j].Y + deltay - j);
                     delta += 40;
                 }
                 delta = 0;
                 deltay += 40;
             }
-            pen.Dispose(); share.Dispose();
-            brush1.Dispose(); brush2.Dispose();
+            pen.Dispose(); whitePen.Dispose();
+            blueBrush.Dispose(); greenBrush.Dispose();
             thisFont.Dispose();
         }
 

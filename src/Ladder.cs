@@ -40,8 +40,8 @@ namespace LaddersAndRopes
         
         public void draw(Graphics g)
         {
-            Pen p1 = new Pen(Color.Red, 4);
-            Pen p2 = new Pen(Color.Blue, 4);
+            Pen redPen = new Pen(Color.Red, 4);
+            Pen bluePen = new Pen(Color.Blue, 4);
 
             SolidBrush brush = new SolidBrush(Color.Red);
 
@@ -54,15 +54,15 @@ namespace LaddersAndRopes
                 pArray[i].X = pArray[i].X + 5;
 
                 if (pArray[i].Y < pArray[i + 1].Y)
-                    g.DrawLine(p1, pArray[i], pArray[i + 1]);
+                    g.DrawLine(redPen, pArray[i], pArray[i + 1]);
 
                 if (pArray[i].Y > pArray[i + 1].Y)
-                    g.DrawLine(p2, pArray[i], pArray[i + 1]);
+                    g.DrawLine(bluePen, pArray[i], pArray[i + 1]);
 
                 pArray[i].Y = pArray[i].Y - 5;
                 pArray[i].X = pArray[i].X - 5;
             }
-            p1.Dispose(); p2.Dispose();
+            redPen.Dispose(); bluePen.Dispose();
             brush.Dispose();
 
         }
