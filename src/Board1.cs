@@ -47,7 +47,6 @@ namespace LaddersAndRopes
             int deltay = 360;
             int x = 0;
             int y = 0;
-            Point temp = new Point();
             System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Color.Green);
             System.Drawing.Pen whitePen = new System.Drawing.Pen(System.Drawing.Color.Snow);
             System.Drawing.SolidBrush blueBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Blue);

@@ -10,8 +10,7 @@ namespace LaddersAndRopes {
     private Random rnd = new Random();
 
     public Die() {
-      Random rb = new Random();
-      top = rb.Next(1, 7);
+      top = rnd.Next(1, 7);
     }
 
     public int GetTop() {
