@@ -57,7 +57,7 @@ class Board
                 for (int col = 0; col < p.GetLength(1); col++) 
                 {
                     num = RectangleNum(row, col);
-                    g.DrawRectangle(RPen, LocX, LocY, 40, 40);
+                    g.DrawRectangle(RPen, LocX, LocY, delta, delta);
                     tp[row, col].X = row;
                     tp[row, col].Y = col;
                     if (p[row, col].X != 0 || p[row, col].Y != 0)
@@ -66,10 +66,10 @@ class Board
                         pcol = p[row, col].Y;
                         // Target centre uses the same grid as LocX/LocY: x = col*40+20, y =
                         // 360-row*40+20.
-                        g.DrawLine(RPen, LocX + 20, LocY + 20, pcol * 40 + 20, 360 - (prow * 40 - 20));                        
+                        g.DrawLine(RPen, LocX + 20, LocY + 20, pcol * delta + 20, 360 - (prow * delta - 20));                        
                         g.FillEllipse(redBrush, LocX + 15, LocY + 15, 10, 10);
                         g.DrawString(p[row, col].X.ToString() + "," + p[row, col].Y.ToString(), nf, blackBrush, LocX, LocY + 20 );
-                        g.FillEllipse(blueBrush, pcol * 40 + 15, 360 - (prow * 40 - 15), 10, 10 );                        
+                        g.FillEllipse(blueBrush, pcol * delta + 15, 360 - (prow * delta - 15), 10, 10 );                        
                     }
                     g.DrawString(num.ToString(), nf, blackBrush, LocX, LocY);
                     LocX = LocX + delta; 
@@ -87,10 +87,10 @@ class Board
             // Snaking numbering: even rows run left to right, odd rows right to left, e.g. row 1
             // col 0 is 20 and row 1 col 9 is 11.
             if (rowNum % 2 == 0)
-                Num = (rowNum * 10) + colNum + 1;
+                Num = (rowNum * size) + colNum + 1;
             if (rowNum % 2 == 1)
             {
-                Num = (rowNum * 10) + (10 - colNum);                
+                Num = (rowNum * size) + (size - colNum);                
             }
             return Num; 
         } 
@@ -109,10 +109,9 @@ class Board
             Point rp = new Point();
             // Only the upper bound is checked; a negative coordinate throws
             // IndexOutOfRangeException.
-            if (op.X < 10 && op.Y < 10) 
+            if (op.X < size && op.Y < size) 
             { 
-                rp.X = p[op.X, op.Y].X; 
-                rp.Y = p[op.X, op.Y].Y; 
+                rp = p[op.X, op.Y]; 
             } 
             return rp; 
         } 
